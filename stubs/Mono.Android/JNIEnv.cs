@@ -47,12 +47,8 @@ namespace Android.Runtime {
 
 			// mono.android.Runtime.register (String, Class, String) is implemented by Register below.
 			var runtime = FindClass ("mono/android/Runtime");
-			var register = new JNINativeMethod {
-				name = Marshal.StringToCoTaskMemUTF8 ("register"),
-				signature = Marshal.StringToCoTaskMemUTF8 ("(Ljava/lang/String;Ljava/lang/Class;Ljava/lang/String;)V"),
-				fnPtr = (IntPtr) (delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, void>) &Register,
-			};
-			((delegate* unmanaged<IntPtr, IntPtr, JNINativeMethod*, int, int>) F (215)) (Env, runtime, &register, 1);
+			RegisterNatives (e, runtime, ("register", "(Ljava/lang/String;Ljava/lang/Class;Ljava/lang/String;)V",
+					(IntPtr) (delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, void>) &Register));
 			Check ();
 			DeleteLocalRef (runtime);
 			return javaVM;
@@ -235,7 +231,7 @@ namespace Android.Runtime {
 		static void Register (IntPtr jnienv, IntPtr runtime, IntPtr managedType, IntPtr cls, IntPtr methods)
 		{
 			var lines = GetString (methods, JniHandleOwnership.DoNotTransfer).Split ('\n', StringSplitOptions.RemoveEmptyEntries);
-			var entries = new JNINativeMethod [lines.Length];
+			var entries = new (string, string, IntPtr) [lines.Length];
 			for (int i = 0; i < lines.Length; i++) {
 				var parts = lines [i].Split (':');
 				var connector = Type.GetType (parts [3], true).GetMethod (parts [2], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
@@ -245,14 +241,21 @@ namespace Android.Runtime {
 					native = handler.Method.CreateDelegate (MarshalType (handler.GetType ().GetMethod ("Invoke")), handler.Target);
 					natives.Add (native);
 				}
-				entries [i] = new JNINativeMethod {
-					name = Marshal.StringToCoTaskMemUTF8 (parts [0]),
-					signature = Marshal.StringToCoTaskMemUTF8 (parts [1]),
-					fnPtr = Marshal.GetFunctionPointerForDelegate (native),
-				};
+				entries [i] = (parts [0], parts [1], Marshal.GetFunctionPointerForDelegate (native));
 			}
+			RegisterNatives (jnienv, cls, entries);
+		}
+
+		// JNI RegisterNatives over (name, signature, function pointer) entries; a failure stays pending.
+		static void RegisterNatives (IntPtr jnienv, IntPtr cls, params (string name, string signature, IntPtr fnPtr)[] methods)
+		{
+			var entries = methods.Select (m => new JNINativeMethod {
+				name = Marshal.StringToCoTaskMemUTF8 (m.name),
+				signature = Marshal.StringToCoTaskMemUTF8 (m.signature),
+				fnPtr = m.fnPtr,
+			}).ToArray ();
 			fixed (JNINativeMethod* p = entries)
-				((delegate* unmanaged<IntPtr, IntPtr, JNINativeMethod*, int, int>) F (215)) (jnienv, cls, p, entries.Length); // RegisterNatives
+				((delegate* unmanaged<IntPtr, IntPtr, JNINativeMethod*, int, int>) (*(IntPtr**) jnienv) [215]) (jnienv, cls, p, entries.Length);
 			foreach (var entry in entries) {
 				Marshal.FreeCoTaskMem (entry.name);
 				Marshal.FreeCoTaskMem (entry.signature);
