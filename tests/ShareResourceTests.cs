@@ -14,10 +14,10 @@ namespace Tests {
 		public void AaptGivesTheDesignersNamesAndIds ()
 		{
 			var root = AppContext.BaseDirectory;
-			while (!Directory.Exists (Path.Combine (root, "001_UMengShares")))
+			while (!Directory.Exists (Path.Combine (root, "UMeng.Shares")))
 				root = Path.GetDirectoryName (root);
 			var dir = Directory.CreateTempSubdirectory ().FullName;
-			var project = Path.Combine (root, "001_UMengShares");
+			var project = Path.Combine (root, "UMeng.Shares");
 			var aapt = Process.Start ("aapt", new [] { "package", "-m", "-J", dir, "-M", Path.Combine (project, "AndroidManifest.xml"),
 					"-S", Path.Combine (project, "Resources"), "-I", "/usr/share/android-framework-res/framework-res.apk" });
 			aapt.WaitForExit ();
